@@ -1,0 +1,66 @@
+using FilesContentCompare.Core.Txt;
+using System;
+using System.Windows.Forms;
+
+namespace FilesContentCompare
+{
+    public partial class MainForm : Form
+    {
+        Core.FileLoader<string> file1Loader;
+        Core.FileLoader<string> file2Loader;
+        private Core.DictionaryHandler dictionaryHandler;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            dictionaryHandler = new Core.DictionaryHandler();
+            file1Loader = new Core.FileLoader<string>(new Core.Txt.TxtFileReader());
+            file2Loader = new Core.FileLoader<string>(new Core.Txt.TxtFileReader());
+            // The dialog filter is built from format index 0, so with "txt" it offers "txt
+            // files(*.txt)|*.txt" followed by an all-files entry.
+            openFileDialog.Filter = dictionaryHandler.Formats[0] + " files(*."+ dictionaryHandler.Formats[0] + ")|*." + dictionaryHandler.Formats[0] +"|All files (*.*)|*.*";
+        }
+
+        private void ButtonBrowseFile1_Click(object sender, EventArgs e)
+        {
+            // The dialog result is not checked, so a cancelled dialog still copies its current
+            // FileName into the path box and settings.
+            openFileDialog.ShowDialog();
+            File1Path.Text = openFileDialog.FileName;
+            // Settings are replaced on every browse, so Load reads whichever file was picked last.
+            file1Loader.FileReaderSettings = new TxtFileReaderSettings(File1Path.Text);
+        }
+
+        private void ButtonBrowseFile2_Click(object sender, EventArgs e)
+        {
+            openFileDialog.ShowDialog();
+            File2Path.Text = openFileDialog.FileName;
+            file2Loader.FileReaderSettings = new TxtFileReaderSettings(File2Path.Text);
+        }
+
+        private void ButtonLoadFile1_Click(object sender, EventArgs e)
+        {
+            // Load dereferences the settings, so it needs a browse to have run first.
+            file1Loader.Load();
+            File1Content.Text = file1Loader.Content;
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void ButtonLoadFile2_Click(object sender, EventArgs e)
+        {
+            file2Loader.Load();
+            File2Content.Text = file2Loader.Content;
+        }
+
+        private void CompareButton_Click(object sender, EventArgs e)
+        {
+            // The comparison uses the displayed contents, so a file that was never loaded compares
+            // as empty text.
+            MessageBox.Show(Core.TextComparer.CompareTexts(File1Content.Text, File2Content.Text));
+        }
+    }
+}
