@@ -39,14 +39,18 @@ namespace FilesContentCompare.Core
             if (!isActive) 
             {
                 isActive = true;
-                // This requires settings to be assigned beforehand, either through the
-                // two-argument constructor or the property.
-                content = fileReader.ReadFile(fileReaderSettings.FilePath, fileReaderSettings.FileType);
-                OnNewData?.Invoke(this, content);
-                OnCompleted?.Invoke(this);
-                // If the read or a handler throws, this line is skipped, and every later Load
-                // becomes a no-op.
-                isActive = false;
+                try
+                {
+                    // This requires settings to be assigned beforehand, either through the
+                    // two-argument constructor or the property.
+                    content = fileReader.ReadFile(fileReaderSettings.FilePath, fileReaderSettings.FileType);
+                    OnNewData?.Invoke(this, content);
+                    OnCompleted?.Invoke(this);
+                }
+                finally
+                {
+                    isActive = false;
+                }
             }
         }
     }
