@@ -23,26 +23,34 @@ namespace FilesContentCompare
 
         private void ButtonBrowseFile1_Click(object sender, EventArgs e)
         {
-            // The dialog result is not checked, so a cancelled dialog still copies its current
-            // FileName into the path box and settings.
-            openFileDialog.ShowDialog();
+            // A cancelled dialog leaves the path box and settings as they were.
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+                return;
             File1Path.Text = openFileDialog.FileName;
-            // Settings are replaced on every browse, so Load reads whichever file was picked last.
             file1Loader.FileReaderSettings = new TxtFileReaderSettings(File1Path.Text);
         }
 
         private void ButtonBrowseFile2_Click(object sender, EventArgs e)
         {
-            openFileDialog.ShowDialog();
+            if (openFileDialog.ShowDialog() != DialogResult.OK)
+                return;
             File2Path.Text = openFileDialog.FileName;
             file2Loader.FileReaderSettings = new TxtFileReaderSettings(File2Path.Text);
         }
 
         private void ButtonLoadFile1_Click(object sender, EventArgs e)
         {
-            // Load dereferences the settings, so it needs a browse to have run first.
-            file1Loader.Load();
-            File1Content.Text = file1Loader.Content;
+            // Settings are taken from the path box, so Load reads a browsed or a typed path.
+            file1Loader.FileReaderSettings = new TxtFileReaderSettings(File1Path.Text);
+            try
+            {
+                file1Loader.Load();
+                File1Content.Text = file1Loader.Content;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void MainForm_Load(object sender, EventArgs e)
@@ -52,8 +60,16 @@ namespace FilesContentCompare
 
         private void ButtonLoadFile2_Click(object sender, EventArgs e)
         {
-            file2Loader.Load();
-            File2Content.Text = file2Loader.Content;
+            file2Loader.FileReaderSettings = new TxtFileReaderSettings(File2Path.Text);
+            try
+            {
+                file2Loader.Load();
+                File2Content.Text = file2Loader.Content;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void CompareButton_Click(object sender, EventArgs e)

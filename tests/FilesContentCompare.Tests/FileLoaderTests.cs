@@ -18,6 +18,7 @@ namespace FilesContentCompare.Tests
         public void Dispose()
         {
             File.Delete(pathWithoutType + ".txt");
+            File.Delete(pathWithoutType + ".log");
         }
 
         [Fact]
@@ -31,6 +32,11 @@ namespace FilesContentCompare.Tests
             var loaderWithoutType = new FileLoader<string>(new TxtFileReader(), new TxtFileReaderSettings(pathWithoutType));
             loaderWithoutType.Load();
             Assert.Equal("first line\nsecond line", loaderWithoutType.Content);
+
+            File.WriteAllText(pathWithoutType + ".log", "log line");
+            var loaderOfAnotherType = new FileLoader<string>(new TxtFileReader(), new TxtFileReaderSettings(pathWithoutType + ".log"));
+            loaderOfAnotherType.Load();
+            Assert.Equal("log line", loaderOfAnotherType.Content);
         }
 
         [Fact]

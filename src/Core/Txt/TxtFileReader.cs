@@ -8,9 +8,9 @@ namespace FilesContentCompare.Core.Txt
     {
         public string ReadFile(string path, string type)
         {
-            // The check is for ".txt" anywhere in the path, so "a.txt.bak" is read as given, while
-            // "notes" becomes "notes.txt".
-            if (!path.Contains("." + type))
+            // A path that names an existing file, or has ".txt" anywhere in it, is read as given,
+            // while "notes" becomes "notes.txt".
+            if (!path.Contains("." + type) && !File.Exists(path))
                 return File.ReadAllText(path + "." + type);
             return File.ReadAllText(path);
         }
