@@ -23,11 +23,10 @@ namespace FilesContentCompare
 
         private void ButtonBrowseFile1_Click(object sender, EventArgs e)
         {
-            // A cancelled dialog leaves the path box and settings as they were.
+            // A cancelled dialog leaves the path box as it was.
             if (openFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             File1Path.Text = openFileDialog.FileName;
-            file1Loader.FileReaderSettings = new TxtFileReaderSettings(File1Path.Text);
         }
 
         private void ButtonBrowseFile2_Click(object sender, EventArgs e)
@@ -35,7 +34,6 @@ namespace FilesContentCompare
             if (openFileDialog.ShowDialog() != DialogResult.OK)
                 return;
             File2Path.Text = openFileDialog.FileName;
-            file2Loader.FileReaderSettings = new TxtFileReaderSettings(File2Path.Text);
         }
 
         private void ButtonLoadFile1_Click(object sender, EventArgs e)
