@@ -38,12 +38,18 @@ namespace FilesContentCompare
 
         private void ButtonLoadFile1_Click(object sender, EventArgs e)
         {
-            // Settings are taken from the path box, so Load reads a browsed or a typed path.
-            file1Loader.FileReaderSettings = new TxtFileReaderSettings(File1Path.Text);
+            LoadFile(file1Loader, File1Path, File1Content);
+        }
+
+        // Settings are taken from the path box, so Load reads a browsed or a typed path, and a
+        // failed read is shown while the text box keeps what it had.
+        private void LoadFile(Core.FileLoader<string> fileLoader, TextBox filePath, RichTextBox fileContent)
+        {
+            fileLoader.FileReaderSettings = new TxtFileReaderSettings(filePath.Text);
             try
             {
-                file1Loader.Load();
-                File1Content.Text = file1Loader.Content;
+                fileLoader.Load();
+                fileContent.Text = fileLoader.Content;
             }
             catch (Exception ex)
             {
@@ -58,16 +64,7 @@ namespace FilesContentCompare
 
         private void ButtonLoadFile2_Click(object sender, EventArgs e)
         {
-            file2Loader.FileReaderSettings = new TxtFileReaderSettings(File2Path.Text);
-            try
-            {
-                file2Loader.Load();
-                File2Content.Text = file2Loader.Content;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            LoadFile(file2Loader, File2Path, File2Content);
         }
 
         private void CompareButton_Click(object sender, EventArgs e)
